@@ -1,0 +1,6 @@
+namespace DrasaTor.Messages
+{
+    internal class ConfigureMessage
+    {
+    }
+}

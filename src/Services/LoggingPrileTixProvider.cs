@@ -1,0 +1,42 @@
+namespace DrasaTor.Services
+{
+    using System;
+    using System.ServiceModel;
+
+    class LoggingPrileTixProvider : IPrileTixProvider
+    {
+        private readonly IPrileTixProvider _innerProvider;
+        private readonly ILogService _logService;
+
+        public LoggingPrileTixProvider(IPrileTixProvider innerProvider, ILogService logService)
+        {
+            _innerProvider = innerProvider;
+            _logService = logService;
+        }
+
+        public string GetFirmCode()
+        {
+            try
+            {
+                _logService.AddToLog("Retrieving firm code");
+                var result = _innerProvider.GetFirmCode();
+                _logService.AddToLog(String.Format("Firm code: {0}", result));
+                return result;
+            }
+            catch (EndpointNotFoundException)
+            {
+                _logService.AddToLog("WS_LEAP_Status failed: Unable to connect to server");
+            }
+            catch (ValnoRioException ex)
+            {
+                _logService.AddToLog(ex.Message);
+            }
+            catch (Exception ex)
+            {
+                _logService.AddToLog("WS_LEAP_Status failed: " + ex.Message);
+            }
+
+            return null;
+        }
+    }
+}

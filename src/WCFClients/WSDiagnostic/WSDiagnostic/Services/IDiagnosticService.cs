@@ -1,0 +1,10 @@
+using System;
+using System.ServiceModel;
+
+namespace DrasaTor.Services
+{
+    internal interface IDiagnosticService
+    {
+        void RunDiagnostic(string serverAddress, int webServicesPort, string valnoRioVersion, Action callback);
+    }
+}

@@ -1,0 +1,7 @@
+namespace DrasaTor.Services
+{
+    public interface ILogService
+    {
+        void AddToLog(string text);
+    }
+}

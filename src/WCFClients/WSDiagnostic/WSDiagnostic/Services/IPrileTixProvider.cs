@@ -1,0 +1,7 @@
+namespace DrasaTor.Services
+{
+    public interface IPrileTixProvider
+    {
+        string GetFirmCode();
+    }
+}

@@ -1,0 +1,7 @@
+namespace DrasaTor.Services
+{
+   public interface ISynchTester
+    {
+       void TestSynchFunctions(IElnoTiaService service, string valnoRioVersion);
+    }
+}
