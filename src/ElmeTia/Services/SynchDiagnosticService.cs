@@ -46,12 +46,14 @@ namespace DrasaTor.Services
             if (string.IsNullOrEmpty(serverAddress))
             {
                 _logService.AddToLog("Unable to run tests.  Server address is not set.");
+                callback.SafeInvoke();
                 return;
             }
 
             if (webServicesPort == 0)
             {
                 _logService.AddToLog("Unable to run tests.  Web services port is not set.");
+                callback.SafeInvoke();
                 return;
             }
 
