@@ -9,10 +9,7 @@ namespace GalaSoft.MvvmLight.Threading
 
         public static void Initialize()
         {
-            if (UIDispatcher == null)
-            {
-                UIDispatcher = Dispatcher.CurrentDispatcher;
-            }
+            UIDispatcher = Dispatcher.CurrentDispatcher;
         }
     }
 }

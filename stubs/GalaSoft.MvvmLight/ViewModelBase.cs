@@ -11,11 +11,6 @@ namespace GalaSoft.MvvmLight
 
         protected void RaisePropertyChanged<T>(Expression<Func<T>> propertyExpression)
         {
-            if (propertyExpression == null)
-            {
-                throw new ArgumentNullException("propertyExpression");
-            }
-
             var handler = PropertyChanged;
             if (handler != null)
             {

@@ -50,7 +50,8 @@ namespace LeapDocsServer
                 }
 
                 var bytes = Encoding.UTF8.GetBytes(
-                    new XElement(Soap + "Envelope", new XElement(Soap + "Body", reply)).ToString());
+                    new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
+                        new XElement(Soap + "Body", reply)).ToString());
                 context.Response.ContentType = "text/xml; charset=utf-8";
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 context.Response.Close();
