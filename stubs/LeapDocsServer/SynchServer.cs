@@ -122,8 +122,9 @@ namespace LeapDocsServer
             return new XElement("Synch", new XElement("RecordList",
                 updateList.Elements("Update").Select(update => (string)update.Attribute("GUID"))
                     .Where(records.ContainsKey)
-                    .Select(guid => new XElement("Record", records[guid].Attribute("GUID"),
-                        records[guid].Attribute("USN"), records[guid].Attribute("ID"), records[guid].Elements()))));
+                    .Select(guid => records[guid])
+                    .Select(record => new XElement("Record", record.Attribute("GUID"),
+                        record.Attribute("USN"), record.Attribute("ID"), record.Elements()))));
         }
 
         private IEnumerable<XElement> Records(string table)
