@@ -44,6 +44,19 @@ namespace DrasaTor.Tests
         }
 
         [Fact]
+        public void RunTestGoesOnWhenTheStatusLacksAnOptionalElement()
+        {
+            using (var server = new LeapDocs(data => data.Element("Status").Element("Accounting_Concurrent_Users").Remove()))
+            {
+                int callbacks;
+                var log = RunTest("localhost", server.Port, "10.0", out callbacks);
+
+                Assert.Contains("Firm code: F1234", log.Lines);
+                Assert.Equal(14, PassedTables(log));
+            }
+        }
+
+        [Fact]
         public void RunTestFindsTheTerminalThatAnotherHostNames()
         {
             using (var terminal = new LeapDocs())

@@ -48,7 +48,7 @@ namespace DrasaTor.Services
                     string.Format("Getting updates for table \"{0}\".  USN = {1}", pair.Key, pair.Value));
                 var updateList = _testExecutor.ExecuteTest("GetUpdateList",
                 //Get the upper portion of the batch.
-                    () => service.GetUpdateList(100, Math.Max(0, pair.Value - 100), pair.Key, string.Empty));
+                    () => service.GetUpdateList(100, Math.Max(0, pair.Value - 100), pair.Key, string.Empty).ToArray());
 
                 if (updateList == null)
                 {
@@ -58,7 +58,7 @@ namespace DrasaTor.Services
                 var updates = updateList.ToArray();
 
                 var recordList = _testExecutor.ExecuteTest("GetRecordList",
-                    () => service.GetRecordList(pair.Key, updates));
+                    () => service.GetRecordList(pair.Key, updates).ToArray());
 
                 if (recordList == null)
                 {

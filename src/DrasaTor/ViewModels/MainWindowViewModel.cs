@@ -101,7 +101,7 @@ namespace DrasaTor.ViewModels
 
         public void CopyLog()
         {
-            Clipboard.SetText(_logText);
+            Clipboard.SetText(_logText ?? string.Empty);
         }
 
         public ICommand ClearLogCommand { get; private set; }

@@ -73,9 +73,9 @@ namespace DrasaTor.Services
             XElement r = XDocumentFromBytes(result).Root;
             return new StatusResult
             {
-                FirmCodeUnique = r.Element("Firm_Code_Unique").Value,
-                AccountingConcurrentUsers = r.Element("Accounting_Concurrent_Users").Value,
-                NextMatterCodeUnique = r.Element("Next_Matter_Code_Unique").Value,
+                FirmCodeUnique = (string) r.Element("Firm_Code_Unique"),
+                AccountingConcurrentUsers = (string) r.Element("Accounting_Concurrent_Users"),
+                NextMatterCodeUnique = (string) r.Element("Next_Matter_Code_Unique"),
 
                 // these shouldn't fail.  created the xml in WS_LEAP_Status
                 Version = r.Element("Version").Value,
