@@ -83,7 +83,7 @@ namespace DrasaTor.Tests
                 var client = new FENRERELClient("WSLEAPPort",
                     new EndpointAddress(string.Format("http://localhost:{0}/4DSOAP/", server.Port)));
                 var isTerminal = new TestExecutor(log).ExecuteTest("IsTerminal",
-                    () => (bool?)new ElnoTiaService(client, "F9999").GetIsTerminal());
+                    () => (bool?)new SynchService(client, "F9999").GetIsTerminal());
 
                 Assert.Null(isTerminal);
                 Assert.Contains("Call to WS_SYNCH_IsTerminal failed: Security check failed", log.Lines);

@@ -2,6 +2,6 @@ namespace DrasaTor.Services
 {
     public interface ITerminalLocator
     {
-        IElnoTiaService GetTerminal(string hostname, int port, string firmCode);
+        ISynchService GetTerminal(string hostname, int port, string firmCode);
     }
 }

@@ -32,7 +32,7 @@ namespace DrasaTor.Services
             _testExecutor = testExecutor ?? new TestExecutor(_logService);
         }
 
-        public void TestSynchFunctions(IElnoTiaService service, string valnoRioVersion)
+        public void TestSynchFunctions(ISynchService service, string valnoRioVersion)
         {
             var snapshots = _testExecutor.ExecuteTest("GetUSNSnapshot",
                 () => TestGetUSNSnapshot(service, valnoRioVersion));
@@ -80,7 +80,7 @@ namespace DrasaTor.Services
             }
         }
 
-        private Dictionary<string, int> TestGetUSNSnapshot(IElnoTiaService service, string valnoRioVersion)
+        private Dictionary<string, int> TestGetUSNSnapshot(ISynchService service, string valnoRioVersion)
         {
             IEnumerable<string> tables = TablesV100;
             if (valnoRioVersion == "10.1")

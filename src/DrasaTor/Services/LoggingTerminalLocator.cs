@@ -4,11 +4,11 @@ namespace DrasaTor.Services
 {
     internal class LoggingTerminalLocator : ITerminalLocator
     {
-        private readonly Func<string, int, string, IElnoTiaService> _synchServiceFactory;
+        private readonly Func<string, int, string, ISynchService> _synchServiceFactory;
         private readonly ILogService _logService;
         private readonly ITestExecutor _testExecutor;
 
-        public LoggingTerminalLocator(Func<string, int, string, IElnoTiaService> synchServiceFactory,
+        public LoggingTerminalLocator(Func<string, int, string, ISynchService> synchServiceFactory,
             ILogService logService, ITestExecutor testExecutor)
         {
             if (synchServiceFactory == null)
@@ -25,7 +25,7 @@ namespace DrasaTor.Services
             _testExecutor = testExecutor ?? new TestExecutor(_logService);
         }
 
-        public IElnoTiaService GetTerminal(string hostname, int port, string firmCode)
+        public ISynchService GetTerminal(string hostname, int port, string firmCode)
         {
             var service = _synchServiceFactory(hostname, port, firmCode);
             var isTerminal = _testExecutor.ExecuteTest("IsTerminal", () => TestGetIsTerminal(service));
@@ -82,14 +82,14 @@ namespace DrasaTor.Services
             return service;
         }
 
-        private bool? TestGetIsTerminal(IElnoTiaService service)
+        private bool? TestGetIsTerminal(ISynchService service)
         {
             var isTerminal = service.GetIsTerminal();
             _logService.AddToLog("IsTerminal = " + isTerminal);
             return isTerminal;
         }
 
-        private GetTerminalResult TestGetTerminal(IElnoTiaService service)
+        private GetTerminalResult TestGetTerminal(ISynchService service)
         {
             var result = service.GetTerminal();
             _logService.AddToLog(string.Format("GetTerminal result: IPAddress: {0}, Port: {1}, IsRunning: {2}, Machine name: {3}",

@@ -98,10 +98,10 @@ namespace DrasaTor.Services
             return client;
         }
 
-        private IElnoTiaService CreateSynchService(string hostname, int port, string firmcode)
+        private ISynchService CreateSynchService(string hostname, int port, string firmcode)
         {
             var client = CreateLEAPClient(hostname, port);
-            var synchService = new ElnoTiaService(client, firmcode);
+            var synchService = new SynchService(client, firmcode);
             return synchService;
         }
     }

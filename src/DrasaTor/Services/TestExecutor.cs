@@ -27,10 +27,10 @@ namespace DrasaTor.Services
             {
                 _logService.AddToLog("Unable to connect to server");
             }
-            catch (ElnoTiaException lye)
+            catch (SynchException ex)
             {
-                _logService.AddToLog(lye.Message);
-                switch (lye.ErrorId)
+                _logService.AddToLog(ex.Message);
+                switch (ex.ErrorId)
                 {
                     case SynchErrorId.SecurityCheckFailed:
                         _logService.AddToLog("This usually indicates that the Firm Code is incorrect");

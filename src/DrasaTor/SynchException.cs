@@ -3,13 +3,13 @@ namespace DrasaTor.Services
     using System;
 
 
-    class ElnoTiaException : Exception
+    class SynchException : Exception
     {
         public string FunctionName { get; private set; }
         public SynchErrorId ErrorId { get; private set; }
         public string Description { get; private set; }
 
-        public ElnoTiaException(string function, int errorId, string description) :
+        public SynchException(string function, int errorId, string description) :
             base(String.Format("Call to {0} failed: {1}", function, description))
         {
             FunctionName = function;
@@ -17,7 +17,7 @@ namespace DrasaTor.Services
             Description = description;
         }
 
-        public ElnoTiaException(string function, SynchErrorId errorId, string description) :
+        public SynchException(string function, SynchErrorId errorId, string description) :
             base(String.Format("Call to {0} failed: {1}", function, description))
         {
             FunctionName = function;

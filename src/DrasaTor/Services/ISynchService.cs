@@ -3,8 +3,8 @@ using System.ServiceModel;
 
 namespace DrasaTor.Services
 {
-    [ServiceContract(Namespace = "http://docs-vendor.example/webservices/Services/ElnoTiaService/")]
-    public interface IElnoTiaService
+    [ServiceContract(Namespace = "http://docs-vendor.example/webservices/Services/SynchService/")]
+    public interface ISynchService
     {
         [OperationContract]
         bool GetIsTerminal();

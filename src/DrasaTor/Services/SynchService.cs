@@ -8,12 +8,12 @@ using System.ServiceModel;
 
 namespace DrasaTor.Services
 {
-    internal class ElnoTiaService : IElnoTiaService
+    internal class SynchService : ISynchService
     {
         private readonly ValnoRio.FENREREL _docsWS;
         private readonly byte[] _securityPacket;
 
-        public ElnoTiaService(ValnoRio.FENREREL docsWS, string firmCode)
+        public SynchService(ValnoRio.FENREREL docsWS, string firmCode)
         {
             if (docsWS == null)
             {
@@ -137,7 +137,7 @@ namespace DrasaTor.Services
 
             if (errorCode != 0)
             {
-                throw new ElnoTiaException(function.Method.Name, errorCode, errorDescription);
+                throw new SynchException(function.Method.Name, errorCode, errorDescription);
             }
             
             if (responsePacket == null || responsePacket.Length == 0)
