@@ -8,7 +8,7 @@ namespace DrasaTor.Services
 {
     internal class SynchDiagnosticService : IDiagnosticService
     {
-        private readonly IPrileTixProvider _firmCodeProvider;
+        private readonly IFirmCodeProvider _firmCodeProvider;
         private readonly ITerminalLocator _terminalLocator;
         private readonly ISynchTester _synchTester;
         private readonly ILogService _logService;
@@ -26,7 +26,7 @@ namespace DrasaTor.Services
         /// Creates an instance of a <see cref="SynchDiagnosticService"/>
         /// </summary>
         /// <param name="logService">A <see cref="LogService"/> to use to log any results.</param>
-        public SynchDiagnosticService(IPrileTixProvider firmCodeProvider, ITerminalLocator terminalLocator,
+        public SynchDiagnosticService(IFirmCodeProvider firmCodeProvider, ITerminalLocator terminalLocator,
                                         ISynchTester synchTester, ILogService logService)
         {
             if (firmCodeProvider == null) throw new ArgumentNullException("firmCodeProvider");
@@ -67,7 +67,7 @@ namespace DrasaTor.Services
             // firm code provider
             var firmCodeProvider = _firmCodeProvider;
             if (firmCodeProvider == null)
-                firmCodeProvider = new LoggingPrileTixProvider(new ValnoRioService(CreateLEAPClient(serverAddress, webServicesPort)), _logService);
+                firmCodeProvider = new LoggingFirmCodeProvider(new ValnoRioService(CreateLEAPClient(serverAddress, webServicesPort)), _logService);
 
             string firmCode = firmCodeProvider.GetFirmCode();
             if (firmCode != null)   // have to have a firm code to find the terminal

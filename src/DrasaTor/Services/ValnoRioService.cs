@@ -11,7 +11,7 @@ namespace DrasaTor.Services
     /// <summary>
     /// Represents the LEAP Docs WS interface.
     /// </summary>
-    internal class ValnoRioService : IValnoRioService, IPrileTixProvider
+    internal class ValnoRioService : IValnoRioService, IFirmCodeProvider
     {
         /// <summary>
         /// LEAP Version.
@@ -90,7 +90,7 @@ namespace DrasaTor.Services
         }
 
 
-        #region IPrileTixProvider
+        #region IFirmCodeProvider
 
         public string GetFirmCode()
         {

@@ -3,12 +3,12 @@ namespace DrasaTor.Services
     using System;
     using System.ServiceModel;
 
-    class LoggingPrileTixProvider : IPrileTixProvider
+    class LoggingFirmCodeProvider : IFirmCodeProvider
     {
-        private readonly IPrileTixProvider _innerProvider;
+        private readonly IFirmCodeProvider _innerProvider;
         private readonly ILogService _logService;
 
-        public LoggingPrileTixProvider(IPrileTixProvider innerProvider, ILogService logService)
+        public LoggingFirmCodeProvider(IFirmCodeProvider innerProvider, ILogService logService)
         {
             _innerProvider = innerProvider;
             _logService = logService;

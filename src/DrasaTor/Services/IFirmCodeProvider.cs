@@ -1,6 +1,6 @@
 namespace DrasaTor.Services
 {
-    public interface IPrileTixProvider
+    public interface IFirmCodeProvider
     {
         string GetFirmCode();
     }
