@@ -9,7 +9,7 @@ namespace DrasaTor.Tests
         [Fact]
         public void OKSavesTheSettingsAndCancelLeavesThem()
         {
-            var settings = new Settings { ServerAddress = "127.0.0.1", WebServicesPort = 8079, ValnoRioVersion = "10.0" };
+            var settings = new Settings { ServerAddress = "127.0.0.1", WebServicesPort = 8079, LeapDocsVersion = "10.0" };
             settings.Save();
             var viewModel = new ConfigViewModel(settings);
             var closed = 0;
@@ -17,13 +17,13 @@ namespace DrasaTor.Tests
 
             viewModel.ServerAddress = "leapdocs.example";
             viewModel.WebServicesPort = 8123;
-            viewModel.ValnoRioVersion = "10.1";
+            viewModel.LeapDocsVersion = "10.1";
             viewModel.OKCommand.Execute(null);
 
             var saved = new Settings();
             Assert.Equal("leapdocs.example", saved.ServerAddress);
             Assert.Equal(8123, saved.WebServicesPort);
-            Assert.Equal("10.1", saved.ValnoRioVersion);
+            Assert.Equal("10.1", saved.LeapDocsVersion);
             Assert.Equal(1, closed);
 
             viewModel.ServerAddress = "elsewhere.example";

@@ -2,7 +2,7 @@ using System.Linq;
 using System.ServiceModel;
 using System.Xml.Linq;
 using DrasaTor.Services;
-using DrasaTor.ValnoRio;
+using DrasaTor.LeapDocs;
 using Xunit;
 
 namespace DrasaTor.Tests

@@ -40,12 +40,12 @@ namespace DrasaTor.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("10.0")]
-        public string ValnoRioVersion {
+        public string LeapDocsVersion {
             get {
-                return ((string)(this["ValnoRioVersion"]));
+                return ((string)(this["LeapDocsVersion"]));
             }
             set {
-                this["ValnoRioVersion"] = value;
+                this["LeapDocsVersion"] = value;
             }
         }
     }

@@ -19,7 +19,7 @@ namespace DrasaTor.Services
     /// <summary>
     /// Class to encapsulate an error response from LEAP Docs.
     /// </summary>
-    internal class ValnoRioException : Exception
+    internal class LeapDocsException : Exception
     {
         public string FunctionName { get; private set; }
 
@@ -35,11 +35,11 @@ namespace DrasaTor.Services
 
 
         /// <summary>
-        /// Creates an instance of a <see cref="ValnoRioException"/>.
+        /// Creates an instance of a <see cref="LeapDocsException"/>.
         /// </summary>
         /// <param name="returncode">Error number</param>
         /// <param name="errordesc">Description of the error.</param>
-        public ValnoRioException(string functionName, int returncode, string errordesc)
+        public LeapDocsException(string functionName, int returncode, string errordesc)
             : base(string.Format("Call to {0} failed.  Error {1} - {2}", functionName, returncode, errordesc))
         {
             this.FunctionName = functionName;

@@ -5,6 +5,6 @@ namespace DrasaTor.Services
 {
     internal interface IDiagnosticService
     {
-        void RunDiagnostic(string serverAddress, int webServicesPort, string valnoRioVersion, Action callback);
+        void RunDiagnostic(string serverAddress, int webServicesPort, string leapDocsVersion, Action callback);
     }
 }

@@ -2,6 +2,6 @@ namespace DrasaTor.Services
 {
    public interface ISynchTester
     {
-       void TestSynchFunctions(ISynchService service, string valnoRioVersion);
+       void TestSynchFunctions(ISynchService service, string leapDocsVersion);
     }
 }

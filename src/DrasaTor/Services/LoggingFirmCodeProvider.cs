@@ -27,7 +27,7 @@ namespace DrasaTor.Services
             {
                 _logService.AddToLog("WS_LEAP_Status failed: Unable to connect to server");
             }
-            catch (ValnoRioException ex)
+            catch (LeapDocsException ex)
             {
                 _logService.AddToLog(ex.Message);
             }

@@ -32,10 +32,10 @@ namespace DrasaTor.Services
             _testExecutor = testExecutor ?? new TestExecutor(_logService);
         }
 
-        public void TestSynchFunctions(ISynchService service, string valnoRioVersion)
+        public void TestSynchFunctions(ISynchService service, string leapDocsVersion)
         {
             var snapshots = _testExecutor.ExecuteTest("GetUSNSnapshot",
-                () => TestGetUSNSnapshot(service, valnoRioVersion));
+                () => TestGetUSNSnapshot(service, leapDocsVersion));
 
             if (snapshots == null)
             {
@@ -80,10 +80,10 @@ namespace DrasaTor.Services
             }
         }
 
-        private Dictionary<string, int> TestGetUSNSnapshot(ISynchService service, string valnoRioVersion)
+        private Dictionary<string, int> TestGetUSNSnapshot(ISynchService service, string leapDocsVersion)
         {
             IEnumerable<string> tables = TablesV100;
-            if (valnoRioVersion == "10.1")
+            if (leapDocsVersion == "10.1")
             {
                 tables = tables.Concat(TablesV101);
             }

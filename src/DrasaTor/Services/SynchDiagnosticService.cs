@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 
-using LEAP = DrasaTor.ValnoRio;
+using LEAP = DrasaTor.LeapDocs;
 using System.ServiceModel;
 
 namespace DrasaTor.Services
@@ -41,7 +41,7 @@ namespace DrasaTor.Services
 
         
         public void RunDiagnostic(string serverAddress, int webServicesPort,
-                                    string valnoRioVersion, Action callback)
+                                    string leapDocsVersion, Action callback)
         {
             if (string.IsNullOrEmpty(serverAddress))
             {
@@ -59,7 +59,7 @@ namespace DrasaTor.Services
 
             _logService.AddToLog("Test started at " + DateTime.Now.ToString());
             _logService.AddToLog(string.Format("Server address: {0}:{1} LEAP Docs version: {2}",
-                                                serverAddress, webServicesPort, valnoRioVersion));
+                                                serverAddress, webServicesPort, leapDocsVersion));
 
             // create classes, if used the ones passed in as dependencies
             // otherwise make the ones LEAP would use
@@ -67,7 +67,7 @@ namespace DrasaTor.Services
             // firm code provider
             var firmCodeProvider = _firmCodeProvider;
             if (firmCodeProvider == null)
-                firmCodeProvider = new LoggingFirmCodeProvider(new ValnoRioService(CreateLEAPClient(serverAddress, webServicesPort)), _logService);
+                firmCodeProvider = new LoggingFirmCodeProvider(new LeapDocsService(CreateLEAPClient(serverAddress, webServicesPort)), _logService);
 
             string firmCode = firmCodeProvider.GetFirmCode();
             if (firmCode != null)   // have to have a firm code to find the terminal
@@ -82,7 +82,7 @@ namespace DrasaTor.Services
                 if (synchService != null)
                 {
                     // tests
-                    _synchTester.TestSynchFunctions(synchService, valnoRioVersion);
+                    _synchTester.TestSynchFunctions(synchService, leapDocsVersion);
                 }
             }
 

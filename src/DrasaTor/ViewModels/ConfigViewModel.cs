@@ -22,7 +22,7 @@ namespace DrasaTor.ViewModels
 
             ServerAddress = _settings.ServerAddress;
             WebServicesPort = _settings.WebServicesPort;
-            ValnoRioVersion = _settings.ValnoRioVersion;
+            LeapDocsVersion = _settings.LeapDocsVersion;
             OKCommand = new RelayCommand(OK);
             CancelCommand = new RelayCommand(Cancel);
             Versions = new[] { "10.0", "10.1" };
@@ -32,7 +32,7 @@ namespace DrasaTor.ViewModels
 
         public string ServerAddress { get; set; }
         public int WebServicesPort { get; set; }
-        public string ValnoRioVersion { get; set; }
+        public string LeapDocsVersion { get; set; }
 
         public System.Windows.Input.ICommand OKCommand { get; private set; }
 
@@ -40,7 +40,7 @@ namespace DrasaTor.ViewModels
         {
             _settings.ServerAddress = ServerAddress;
             _settings.WebServicesPort = WebServicesPort;
-            _settings.ValnoRioVersion = ValnoRioVersion;
+            _settings.LeapDocsVersion = LeapDocsVersion;
             _settings.Save();
             Close.SafeInvoke();
         }

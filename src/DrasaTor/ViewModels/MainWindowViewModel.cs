@@ -34,7 +34,7 @@ namespace DrasaTor.ViewModels
         public void VerifyConfiguration()
         {
             var settings = Settings.Default;
-            if (string.IsNullOrEmpty(settings.ValnoRioVersion))
+            if (string.IsNullOrEmpty(settings.LeapDocsVersion))
             {
                 Configure();
             }
@@ -50,7 +50,7 @@ namespace DrasaTor.ViewModels
             var settings = Settings.Default;
             new System.Threading.Thread(() =>
                 diagnostic.RunDiagnostic(settings.ServerAddress, settings.WebServicesPort,
-                    settings.ValnoRioVersion, callback)
+                    settings.LeapDocsVersion, callback)
                 ).Start();
         }
 

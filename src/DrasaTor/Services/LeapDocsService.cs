@@ -2,16 +2,16 @@ using System;
 using System.Linq;
 using System.Xml.Linq;
 using System.IO;
-using DrasaTor.ValnoRio;
+using DrasaTor.LeapDocs;
 
-using LEAP = DrasaTor.ValnoRio;
+using LEAP = DrasaTor.LeapDocs;
 
 namespace DrasaTor.Services
 {
     /// <summary>
     /// Represents the LEAP Docs WS interface.
     /// </summary>
-    internal class ValnoRioService : IValnoRioService, IFirmCodeProvider
+    internal class LeapDocsService : ILeapDocsService, IFirmCodeProvider
     {
         /// <summary>
         /// LEAP Version.
@@ -36,10 +36,10 @@ namespace DrasaTor.Services
 
 
         /// <summary>
-        /// Creates an instance of a <see cref="ValnoRioService"/>.
+        /// Creates an instance of a <see cref="LeapDocsService"/>.
         /// </summary>
         /// <param name="docsWS"></param>
-        public ValnoRioService(LEAP.FENREREL docsWS)
+        public LeapDocsService(LEAP.FENREREL docsWS)
         {
             if (docsWS == null)
                 throw new ArgumentNullException("docsWS");
@@ -58,7 +58,7 @@ namespace DrasaTor.Services
         /// <summary>
         /// Get the load balancer status and a lot of information about the firm.
         /// </summary>
-        /// <exception cref="ValnoRioException">Thrown when LEAP Status fails, details in the exception.</exception>
+        /// <exception cref="LeapDocsException">Thrown when LEAP Status fails, details in the exception.</exception>
         /// <remarks>
         /// Firm code and other information may be missing.
         /// </remarks>
@@ -66,7 +66,7 @@ namespace DrasaTor.Services
         {
             string strError, strErrorDesc;
             var result = _docsWS.WS_LEAP_Status(out strError, out strErrorDesc, _version);
-            if (strError != "0") throw new ValnoRioException("WS_LEAP_Status", int.Parse(strError), strErrorDesc);
+            if (strError != "0") throw new LeapDocsException("WS_LEAP_Status", int.Parse(strError), strErrorDesc);
             
             if (result == null || result.Length == 0) throw new InvalidDataException("Request returned no data");
             

@@ -1,10 +1,10 @@
-namespace DrasaTor.ValnoRio {
+namespace DrasaTor.LeapDocs {
     using System;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class FENRERELClient : System.ServiceModel.ClientBase<DrasaTor.ValnoRio.FENREREL>, DrasaTor.ValnoRio.FENREREL {
+    public class FENRERELClient : System.ServiceModel.ClientBase<DrasaTor.LeapDocs.FENREREL>, DrasaTor.LeapDocs.FENREREL {
         
         public FENRERELClient() {
         }

@@ -2,8 +2,8 @@ using System.ServiceModel;
 
 namespace DrasaTor.Services
 {
-    [ServiceContract(Namespace="http://docs-vendor.example/webservices/Services/ValnoRioService/")]
-    internal interface IValnoRioService
+    [ServiceContract(Namespace="http://docs-vendor.example/webservices/Services/LeapDocsService/")]
+    internal interface ILeapDocsService
     {
         [OperationContract]
         StatusResult GetStatus();

@@ -1,8 +1,8 @@
-namespace DrasaTor.ValnoRio {
+namespace DrasaTor.LeapDocs {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.vendor.example/namespace/default", ConfigurationName="ValnoRio.FENREREL")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.vendor.example/namespace/default", ConfigurationName="LeapDocs.FENREREL")]
     public interface FENREREL {
         
         [System.ServiceModel.OperationContractAttribute(Action="WSLEAP#WSLEAP_ReportExport", ReplyAction="*")]
