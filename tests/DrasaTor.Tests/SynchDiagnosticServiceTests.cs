@@ -80,7 +80,7 @@ namespace DrasaTor.Tests
                 .Where(table => TablesV101.Contains((string)table.Attribute("Name"))).Remove()))
             {
                 var log = new Log();
-                var client = new FENRERELClient("WSLEAPPort",
+                var client = new WSLEAPClient("WSLEAPPort",
                     new EndpointAddress(string.Format("http://localhost:{0}/4DSOAP/", server.Port)));
                 var isTerminal = new TestExecutor(log).ExecuteTest("IsTerminal",
                     () => (bool?)new SynchService(client, "F9999").GetIsTerminal());

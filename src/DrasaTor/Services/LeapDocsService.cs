@@ -32,14 +32,14 @@ namespace DrasaTor.Services
         /// The WS interface for LEAP Docs that is brought in from a web 
         /// services call via wsdl.exe.
         /// </summary>
-        private readonly LEAP.FENREREL _docsWS;
+        private readonly LEAP.WSLEAP _docsWS;
 
 
         /// <summary>
         /// Creates an instance of a <see cref="LeapDocsService"/>.
         /// </summary>
         /// <param name="docsWS"></param>
-        public LeapDocsService(LEAP.FENREREL docsWS)
+        public LeapDocsService(LEAP.WSLEAP docsWS)
         {
             if (docsWS == null)
                 throw new ArgumentNullException("docsWS");
@@ -50,7 +50,7 @@ namespace DrasaTor.Services
         /// <summary>
         /// Returns the LEAP Web Service interface proxy.
         /// </summary>
-        protected LEAP.FENREREL WebServiceClient
+        protected LEAP.WSLEAP WebServiceClient
         {
             get { return _docsWS; }
         }

@@ -91,10 +91,10 @@ namespace DrasaTor.Services
             callback.SafeInvoke();
         }
 
-        private LEAP.FENREREL CreateLEAPClient(string hostname, int port)
+        private LEAP.WSLEAP CreateLEAPClient(string hostname, int port)
         {
             var endpointAddress = string.Format("http://{0}:{1}/4DSOAP/", hostname, port);
-            var client = new LEAP.FENRERELClient("WSLEAPPort", new EndpointAddress(endpointAddress));
+            var client = new LEAP.WSLEAPClient("WSLEAPPort", new EndpointAddress(endpointAddress));
             return client;
         }
 

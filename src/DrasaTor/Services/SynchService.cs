@@ -10,10 +10,10 @@ namespace DrasaTor.Services
 {
     internal class SynchService : ISynchService
     {
-        private readonly LeapDocs.FENREREL _docsWS;
+        private readonly LeapDocs.WSLEAP _docsWS;
         private readonly byte[] _securityPacket;
 
-        public SynchService(LeapDocs.FENREREL docsWS, string firmCode)
+        public SynchService(LeapDocs.WSLEAP docsWS, string firmCode)
         {
             if (docsWS == null)
             {

@@ -2,8 +2,8 @@ namespace DrasaTor.LeapDocs {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.vendor.example/namespace/default", ConfigurationName="LeapDocs.FENREREL")]
-    public interface FENREREL {
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.vendor.example/namespace/default", ConfigurationName="LeapDocs.WSLEAP")]
+    public interface WSLEAP {
         
         [System.ServiceModel.OperationContractAttribute(Action="WSLEAP#WSLEAP_ReportExport", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, Use=System.ServiceModel.OperationFormatUse.Encoded, SupportFaults=true)]

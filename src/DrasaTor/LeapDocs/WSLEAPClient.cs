@@ -4,24 +4,24 @@ namespace DrasaTor.LeapDocs {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class FENRERELClient : System.ServiceModel.ClientBase<DrasaTor.LeapDocs.FENREREL>, DrasaTor.LeapDocs.FENREREL {
+    public class WSLEAPClient : System.ServiceModel.ClientBase<DrasaTor.LeapDocs.WSLEAP>, DrasaTor.LeapDocs.WSLEAP {
         
-        public FENRERELClient() {
+        public WSLEAPClient() {
         }
         
-        public FENRERELClient(string endpointConfigurationName) : 
+        public WSLEAPClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
         
-        public FENRERELClient(string endpointConfigurationName, string remoteAddress) : 
+        public WSLEAPClient(string endpointConfigurationName, string remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
         
-        public FENRERELClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+        public WSLEAPClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
         
-        public FENRERELClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+        public WSLEAPClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
         
