@@ -55,27 +55,23 @@ namespace DrasaTor.Services
                     continue;
                 }
 
-                var updates = updateList.ToArray();
-
                 var recordList = _testExecutor.ExecuteTest("GetRecordList",
-                    () => service.GetRecordList(pair.Key, updates).ToArray());
+                    () => service.GetRecordList(pair.Key, updateList).ToArray());
 
                 if (recordList == null)
                 {
                     continue;
                 }
 
-                var records = recordList.ToArray();
-
-                if (updates.Length != records.Length)
+                if (updateList.Length != recordList.Length)
                 {
                     _logService.AddToLog(string.Format(
-                        " Test failed: Update count = {0}.  Record count = {1}", updates.Length, records.Length));
+                        " Test failed: Update count = {0}.  Record count = {1}", updateList.Length, recordList.Length));
                 }
                 else
                 {
                     _logService.AddToLog(string.Format(
-                        " Test passed: Update count = {0}.  Record count = {1}", updates.Length, records.Length));
+                        " Test passed: Update count = {0}.  Record count = {1}", updateList.Length, recordList.Length));
                 }
             }
         }

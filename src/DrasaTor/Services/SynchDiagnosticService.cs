@@ -94,15 +94,13 @@ namespace DrasaTor.Services
         private LEAP.WSLEAP CreateLEAPClient(string hostname, int port)
         {
             var endpointAddress = string.Format("http://{0}:{1}/4DSOAP/", hostname, port);
-            var client = new LEAP.WSLEAPClient("WSLEAPPort", new EndpointAddress(endpointAddress));
-            return client;
+            return new LEAP.WSLEAPClient("WSLEAPPort", new EndpointAddress(endpointAddress));
         }
 
         private ISynchService CreateSynchService(string hostname, int port, string firmcode)
         {
             var client = CreateLEAPClient(hostname, port);
-            var synchService = new SynchService(client, firmcode);
-            return synchService;
+            return new SynchService(client, firmcode);
         }
     }
 }

@@ -63,7 +63,7 @@ namespace DrasaTor.Services
 
             var response = CallSynchFunction(_docsWS.WS_SYNCH_GetUSNSnapshot, request);
             return response.Root.Element("USNList").Elements("USN")
-                .Select(elem => elem).ToDictionary(e => e.Attribute("TableName").Value, e => int.Parse(e.Value));
+                .ToDictionary(e => e.Attribute("TableName").Value, e => int.Parse(e.Value));
         }
 
         public IEnumerable<Update> GetUpdateList(int batchSize, int lastUSN, string tableName, string filterMode)
@@ -135,7 +135,7 @@ namespace DrasaTor.Services
             var responsePacket = function.Invoke(
                 out errorCode, out errorDescription, _securityPacket, requestPacket);
 
-            if (errorCode != 0)
+            if (errorCode != (int) SynchErrorId.NoError)
             {
                 throw new SynchException(function.Method.Name, errorCode, errorDescription);
             }
